@@ -202,7 +202,7 @@ public class check_rand : MonoBehaviour
              
              if (team1_bool)
              {
-                 team1 = Random.Range(1, 8);
+                 team1 = Random.Range(1, 9);
                  team1_bool = false;
              }
                  // On a collision team1_bool is set back to true, so the next frame draws again

@@ -161,6 +161,7 @@ public class switch_player : MonoBehaviour {
 
 			// Re-arming the guards lets each player be reported again the next time it is picked
 			// under the new distances.
+			shah0 = true;
 			shah1 = true;
 			shah2 = true;
 			shah3 = true;
@@ -226,7 +227,7 @@ public class switch_player : MonoBehaviour {
 		{
 			switch_player.once_0_bool = false;
 			switch_player.once_1st_bool = true;
-			switch_player.once_2nd_bool = true;
+			switch_player.once_2nd_bool = false;
 			switch_player.once_3rd_bool = false;
 			switch_player.once_4th_bool = false;
 			switch_player.once_5rd_bool = false;
@@ -278,13 +279,14 @@ public class switch_player : MonoBehaviour {
 			once_1st_bool = false;
 			once_2nd_bool = false;
 			once_3rd_bool = false;
-			once_4th_bool = false;
+			once_4th_bool = true;
 			once_5rd_bool = false;
 			once_6th_bool = false;
 			once_7th_bool = false;
 			once_8th_bool = false;
 			once_9th_bool = false;
 
+			print ("check 4 == " + check4);
 			// As in the other report blocks, clearing shah4 keeps this block from repeating while
 			// check4_bool stays true.
 			shah4 = false;
@@ -3074,6 +3076,7 @@ public class switch_player : MonoBehaviour {
 				switch_button_count = 0;
 
 				// Re-arms the guards so that players picked in the next cycle are reported again.
+				shah0 = true;
 				shah1 = true;
 				shah2 = true;
 				shah3 = true;
