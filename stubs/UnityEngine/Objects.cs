@@ -59,12 +59,11 @@ namespace UnityEngine
 		}
 
 		public bool activeSelf { get { return active; } }
-		public bool activeInHierarchy { get { return active && (transform.parent == null || transform.parent.gameObject.activeInHierarchy); } }
 
 		public void SetActive(bool value)
 		{
 			active = value;
-			if (activeInHierarchy) Host.AwakeAll(this);
+			if (active) Host.AwakeAll(this);
 		}
 
 		public T AddComponent<T>() where T : Component, new()
@@ -81,7 +80,7 @@ namespace UnityEngine
 			if (mb != null)
 			{
 				Host.behaviours.Add(mb);
-				if (activeInHierarchy) Host.Awake(mb);
+				if (active) Host.Awake(mb);
 			}
 			return c;
 		}
@@ -93,22 +92,13 @@ namespace UnityEngine
 			return null;
 		}
 
-		public T GetComponentInChildren<T>() where T : class
-		{
-			T found = GetComponent<T>();
-			if (found != null) return found;
-			foreach (Transform child in transform.children)
-			{
-				found = child.gameObject.GetComponentInChildren<T>();
-				if (found != null) return found;
-			}
-			return null;
-		}
+		/// <summary>Objects have no children here, so this is the object's own component.</summary>
+		public T GetComponentInChildren<T>() where T : class { return GetComponent<T>(); }
 
 		public static GameObject Find(string name)
 		{
 			foreach (GameObject go in Host.objects)
-				if (go && go.activeInHierarchy && go.name == name) return go;
+				if (go && go.activeSelf && go.name == name) return go;
 			return null;
 		}
 	}
@@ -129,10 +119,7 @@ namespace UnityEngine
 		public T GetComponentInChildren<T>() where T : class { return gameObject.GetComponentInChildren<T>(); }
 	}
 
-	public class Behaviour : Component
-	{
-		public bool enabled = true;
-	}
+	public class Behaviour : Component { }
 
 	public class Coroutine
 	{
@@ -170,19 +157,6 @@ namespace UnityEngine
 	{
 		public Vector3 position;
 		public Quaternion rotation = Quaternion.identity;
-		Transform parentTransform;
-		internal readonly List<Transform> children = new List<Transform>();
-
-		public Transform parent
-		{
-			get { return parentTransform; }
-			set
-			{
-				if (parentTransform != null) parentTransform.children.Remove(this);
-				parentTransform = value;
-				if (value != null) value.children.Add(this);
-			}
-		}
 
 		public void Rotate(float xAngle, float yAngle, float zAngle)
 		{
@@ -204,7 +178,7 @@ namespace UnityEngine
 			get
 			{
 				foreach (GameObject go in Host.objects)
-					if (go && go.activeInHierarchy && go.tag == "MainCamera") return go.GetComponent<Camera>();
+					if (go && go.activeSelf && go.tag == "MainCamera") return go.GetComponent<Camera>();
 				return null;
 			}
 		}

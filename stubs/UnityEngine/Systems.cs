@@ -134,11 +134,9 @@ namespace UnityEngine
 
 	public class AudioSource : Behaviour
 	{
-		public AudioClip clip;
-		/// <summary>The last clip started, for the host to read; nothing is heard.</summary>
-		public AudioClip lastPlayed;
-		public void Play(ulong delay) { lastPlayed = clip; }
-		public void PlayOneShot(AudioClip clip) { lastPlayed = clip; }
+		// Nothing is heard.
+		public void Play(ulong delay) { }
+		public void PlayOneShot(AudioClip clip) { }
 	}
 
 	public class Animation : Behaviour
