@@ -16,11 +16,7 @@ public class EndTests : Play
 		PlayerPrefs.SetInt("oop_goals", 1);
 	}
 
-	static string Shirt(string name) { return Host.FindAny(name).GetComponent<Renderer>().material.mainTexture.name; }
-
 	static string Anim(string name) { return Host.FindAny(name).GetComponent<Animation>().playing; }
-
-	int Loaded(int scene) { return Out.Split("[scene] loaded " + scene).Length - 1; }
 
 	void ToDialog()
 	{
@@ -44,11 +40,11 @@ public class EndTests : Play
 		Assert.Equal("celebration", Anim("Player_Calvo_7"));
 		Assert.Equal(1, Enumerable.Range(1, 4).Count(k => Host.FindAny("light" + k).activeSelf));
 		Click(700, 460);
-		Assert.Equal(1, Loaded(2));
+		Assert.Equal(1, Count("[scene] loaded 2"));
 		ToDialog();
 		Assert.Equal(2, PlayerPrefs.GetInt("friendlies_win"));
 		Click(350, 460);
-		Assert.Equal(1, Loaded(1));
+		Assert.Equal(1, Count("[scene] loaded 1"));
 	}
 
 	[Fact]
@@ -61,7 +57,7 @@ public class EndTests : Play
 		Assert.True(Shows("Gameplay 27"));
 		Assert.Equal(1, PlayerPrefs.GetInt("LevelClear"));
 		Click(350, 460);
-		Assert.Equal(1, Loaded(1));
+		Assert.Equal(1, Count("[scene] loaded 1"));
 		Load(5);
 		Assert.Equal("chelsea", Shirt("GoalKeeper_ply"));
 		Assert.Equal("man_united", Shirt("GoalKeeper"));
@@ -80,7 +76,7 @@ public class EndTests : Play
 		Assert.True(Shows("Gameplay 26") && Shows("Gameplay 20") && !Shows("Gameplay 19"));
 		Assert.Equal("Paris Giants", PlayerPrefs.GetString("OOP_team"));
 		Click(850, 460);
-		Assert.Equal(1, Loaded(2));
+		Assert.Equal(1, Count("[scene] loaded 2"));
 		Assert.Equal("true", PlayerPrefs.GetString("final"));
 		Assert.Equal("false", PlayerPrefs.GetString("semifinal_match"));
 		Host.Frame();
@@ -89,7 +85,7 @@ public class EndTests : Play
 		Assert.True(Shows("Gameplay 19") && !Shows("Gameplay 20"));
 		Assert.Equal("Milan Galaxy", PlayerPrefs.GetString("OOP_team"));
 		Click(850, 460);
-		Assert.Equal(2, Loaded(2));
+		Assert.Equal(2, Count("[scene] loaded 2"));
 		Assert.Equal("true", PlayerPrefs.GetString("final_match"));
 	}
 
@@ -107,14 +103,12 @@ public class EndTests : Play
 		Click(30, 65);
 		Assert.True(Shows("Gameplay 15"));
 		Click(250, 460);
-		Assert.Equal(1, Loaded(1));
+		Assert.Equal(1, Count("[scene] loaded 1"));
 	}
 }
 
 public class AdTests : Play
 {
-	int Count(string text) { return Out.Split(text).Length - 1; }
-
 	DB Db() { return Host.FindAny("DB").GetComponent<DB>(); }
 
 	[Fact]

@@ -16,18 +16,7 @@ public class MatchTests : Play
 		PlayerPrefs.SetString("final_match", "false");
 	}
 
-	static string Label(float x)
-	{
-		foreach (GuiItem item in Host.Drawn)
-			if (item.kind == "label" && Math.Abs(item.rect.x - x) < 1) return item.text;
-		return null;
-	}
-
-	static string Shirt(string player) { return Host.FindAny(player).GetComponent<Renderer>().material.mainTexture.name; }
-
 	static bool Active(string name) { return Host.FindAny(name).activeSelf; }
-
-	int Count(string text) { return Out.Split(text).Length - 1; }
 
 	void InOrder(params string[] lines)
 	{

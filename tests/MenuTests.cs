@@ -30,12 +30,6 @@ public class MenuTests : Play
 		Click(650, 280);
 	}
 
-	static string Label(float x)
-	{
-		GuiItem item = Host.Drawn.FirstOrDefault(i => i.kind == "label" && Math.Abs(i.rect.x - x) < 1);
-		return item == null ? null : item.text;
-	}
-
 	static GuiItem Button(string style)
 	{
 		return Host.Drawn.FirstOrDefault(i => i.kind == "button" && i.style != null && i.style.name == style);

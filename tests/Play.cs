@@ -85,6 +85,20 @@ public abstract class Play : IDisposable
 		Assert.True(done(), "condition not reached");
 	}
 
+	/// <summary>How often the game printed this text so far.</summary>
+	protected int Count(string text) { return Out.Split(text).Length - 1; }
+
+	/// <summary>The text of the label the last OnGUI drew at this x.</summary>
+	protected static string Label(float x)
+	{
+		foreach (GuiItem item in Host.Drawn)
+			if (item.kind == "label" && Math.Abs(item.rect.x - x) < 1) return item.text;
+		return null;
+	}
+
+	/// <summary>The texture a player's shirt shows.</summary>
+	protected static string Shirt(string player) { return Host.FindAny(player).GetComponent<Renderer>().material.mainTexture.name; }
+
 	/// <summary>Whether the last OnGUI drew a button with this style.</summary>
 	protected static bool Shows(string style)
 	{
