@@ -541,8 +541,8 @@ public class UI : MonoBehaviour {
 					}
 				}
 			}
-			// Both the "semifinal_match" and "final" blocks are checked. Only the one whose pref
-			// is "true" draws.
+			// Both the "semifinal_match" and "final" blocks are checked. The semi-final's Continue
+			// sets "final", so the final block also draws in that pass, without pressing its Continue.
 			if (continue_1_bool) {
 				print("continue true");
 				if (PlayerPrefs.GetString ("semifinal_match") == "true") {
@@ -588,10 +588,8 @@ public class UI : MonoBehaviour {
 
 				if (PlayerPrefs.GetString ("final") == "true") {
 					GUI.DrawTexture (new Rect (Screen.width * 0.0f, Screen.height * 0.0f, Screen.width * 1.0f, Screen.height * 1.0f), BG);
-					// In the final the opponent comes from "third1", and its logo number comes
-					// from "third_oop".
-					PlayerPrefs.SetString("OOP_team", PlayerPrefs.GetString("third1"));
-					print(PlayerPrefs.GetString("OOP_team"));
+					// In the final the opponent comes from "third1", written by this bracket's
+					// Continue, and its logo number comes from "third_oop".
 					//BUTTON TO DISPLAY NEXT MATCH SCORE 
 					if(GUI.Button (new Rect (Screen.width * 0.205f, Screen.height * 0.39f, Screen.width * 0.600f, Screen.height * 0.150f), string.Empty, Gameplay.customStyles [26]))//SEMI FINAL
 					{		
@@ -610,6 +608,8 @@ public class UI : MonoBehaviour {
 					{	
 						audio.PlayOneShot (click);
 						
+						PlayerPrefs.SetString("OOP_team", PlayerPrefs.GetString("third1"));
+						print(PlayerPrefs.GetString("OOP_team"));
 						Application.LoadLevel (2);
 						// "final_match" set to "true" sends the next win or loss to scene 5
 						// instead of 4.

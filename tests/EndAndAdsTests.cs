@@ -80,12 +80,13 @@ public class EndTests : Play
 		Assert.Equal("true", PlayerPrefs.GetString("final"));
 		Assert.Equal("false", PlayerPrefs.GetString("semifinal_match"));
 		Host.Frame();
+		Assert.Equal("Paris Giants", PlayerPrefs.GetString("OOP_team"));
 		ToDialog();
 		Click(850, 460);
 		Assert.True(Shows("Gameplay 19") && !Shows("Gameplay 20"));
-		Assert.Equal("Milan Galaxy", PlayerPrefs.GetString("OOP_team"));
 		Click(850, 460);
 		Assert.Equal(2, Count("[scene] loaded 2"));
+		Assert.Equal("Milan Galaxy", PlayerPrefs.GetString("OOP_team"));
 		Assert.Equal("true", PlayerPrefs.GetString("final_match"));
 	}
 
