@@ -4,7 +4,7 @@
  *   click X Y        a click in GUI pixels (top-left), then one frame
  *   key K            press and release K (E, Q, Escape), over two frames
  *   down K / up K    press or release K, then one frame
- *   touch X Y        a touch in screen pixels (bottom-left) for one frame
+ *   touch X Y        a touch in screen pixels (bottom-left) for one frame, lifted in the next
  *   move NAME X Y Z  put an object somewhere
  *   frames N         run N frames (60 a second of game time)
  *   wait SECONDS     run SECONDS x 60 frames, waiting for the network while a request is open

@@ -54,7 +54,7 @@ public class AdmobAds : MonoBehaviour
 	{
 		string adUnitId = "ADMOB_BANNER_UNIT_ID_PLACEHOLDER_B";
 		// Create a 320x50 banner at the bottom of the screen.
-		BannerView bannerView = new BannerView(adUnitId, AdSize.Banner, AdPosition.Bottom);
+		bannerView = new BannerView(adUnitId, AdSize.Banner, AdPosition.Bottom);
 		// Create an empty ad request.
 		AdRequest request = new AdRequest.Builder().Build();
 		// Load the banner with the request.

@@ -11,7 +11,7 @@ public class checktouch : MonoBehaviour
     public GUITexture shah1;
 	void Start()
 	{
-        shah = false;
+        shah = true;
         rec = new Rect(Screen.width*0.3f,Screen.height*0.24f, Screen.width*0.2f,Screen.height*0.2f);
 	}
 	void Update()
@@ -21,8 +21,9 @@ public class checktouch : MonoBehaviour
 	{
         // The wide, tall rects let the labels run to the screen edge without clipping.
         GUI.Label(new Rect(Screen.width*0.43f,Screen.height*0.14f,Screen.width*10,Screen.height*10), "" + shah + "");
-        // Input.GetTouch(0) throws when there are no touches, so this label needs an active touch.
-        GUI.Label(new Rect(Screen.width*0.43f, Screen.height*0.24f,Screen.width*10,Screen.height*10), "" + Input.GetTouch(0).position + "");
+        // Input.GetTouch(0) throws when there are no touches, so this label is drawn only during a touch.
+        if (Input.touchCount > 0)
+            GUI.Label(new Rect(Screen.width*0.43f, Screen.height*0.24f,Screen.width*10,Screen.height*10), "" + Input.GetTouch(0).position + "");
         // Touch hit-testing runs only on Android builds.
         if (Application.platform==RuntimePlatform.Android)
         {

@@ -1150,6 +1150,9 @@ public class menu : MonoBehaviour {
 				if(GUI.Button(new Rect(Screen.width*0.86f,Screen.height*0.88f,Screen.width*0.1f,Screen.height*0.1f)," ",main_menu_skin.customStyles[10]))
 				{
 					GetComponent<AudioSource>().PlayOneShot(click);
+					// A team picked in career mode can equal the opponent; the opponent then steps past it.
+					if(OOP_team_select==ply_team_select)
+						OOP_team_select=ply_team_select%8+1;
 					check_mode_bool=false;
 					Career_mode_bool=false;
 					OOP_next=true;

@@ -32,9 +32,9 @@ public class oop_Cam_point : MonoBehaviour {
 
 	void deactive()
 	{
-		// Setting the flag here makes the next Update restart the whole cycle, so the sequence
-		// repeats until something else clears it.
-		Goal_Script.once_oop_Cam = true;
+		// Lowering the flag here ends the cycle: the camera returns, and only a goal raising the
+		// flag starts the sequence again.
+		Goal_Script.once_oop_Cam = false;
 		OP_effect2.SetActive (false);
 		OP_effect.SetActive (false);
 		return_bool = true;

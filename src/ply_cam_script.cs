@@ -26,9 +26,9 @@ public class ply_cam_script : MonoBehaviour {
 
 	void deactive()
 	{
-		// Setting the flag here makes Update start the sequence over, so the camera keeps cycling
-		// between target and return point.
-		Goal_Script.once_ply_Cam = true;
+		// Lowering the flag here ends the cycle: the camera stays at the return point until a
+		// goal raises the flag again.
+		Goal_Script.once_ply_Cam = false;
 		ply_effect.SetActive (false);
 		ply_effect2.SetActive (false);
 		return_bool = true;

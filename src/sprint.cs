@@ -22,14 +22,14 @@ public class sprint : MonoBehaviour {
 				}
 
 		
-		// Each touch overwrites the flag, so only the last touch counts: a second finger off the
-		// button cancels sprint, and lifting every finger leaves the flag as it was.
+		// Any finger held on the button sprints; a finger lifting off it, or touches only
+		// elsewhere, stop it.
 		tapCount = Input.touchCount;
 		for(int i=0; i<tapCount; i++ ){
 			touch = Input.GetTouch(i); 
-			if(btnLeft.HitTest(touch.position)){ 
+			if(btnLeft.HitTest(touch.position) && touch.phase != TouchPhase.Ended && touch.phase != TouchPhase.Canceled){ 
 				sprint_bool = true;
-				
+				break;
 			}
 			else{
 				sprint_bool = false;

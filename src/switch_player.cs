@@ -259,6 +259,7 @@ public class switch_player : MonoBehaviour {
 		}
 		if (check3_bool == true && shah3 == true) 
 		{
+			once_0_bool = false;
 			once_1st_bool = false;
 			once_2nd_bool = false;
 			once_3rd_bool = true;
@@ -276,6 +277,7 @@ public class switch_player : MonoBehaviour {
 		}
 		if (check4_bool == true && shah4 == true) 
 		{
+			once_0_bool = false;
 			once_1st_bool = false;
 			once_2nd_bool = false;
 			once_3rd_bool = false;
@@ -293,6 +295,7 @@ public class switch_player : MonoBehaviour {
 		}
 		if (check5_bool == true && shah5 == true) 
 		{
+			once_0_bool = false;
 			once_1st_bool = false;
 			once_2nd_bool = false;
 			once_3rd_bool = false;
@@ -310,6 +313,7 @@ public class switch_player : MonoBehaviour {
 		}
 		if (check6_bool == true && shah6 == true) 
 		{
+			once_0_bool = false;
 			once_1st_bool = false;
 			once_2nd_bool = false;
 			once_3rd_bool = false;
@@ -327,6 +331,7 @@ public class switch_player : MonoBehaviour {
 		}
 		if (check7_bool == true && shah7 == true) 
 		{
+			once_0_bool = false;
 			once_1st_bool = false;
 			once_2nd_bool = false;
 			once_3rd_bool = false;
@@ -344,6 +349,7 @@ public class switch_player : MonoBehaviour {
 		}
 		if (check8_bool == true && shah8 == true) 
 		{
+			once_0_bool = false;
 			once_1st_bool = false;
 			once_2nd_bool = false;
 			once_3rd_bool = false;
@@ -363,6 +369,7 @@ public class switch_player : MonoBehaviour {
 		// every instance whose shah9 is still up.
 		if (check9_bool == true && shah9 == true) 
 		{
+			once_0_bool = false;
 			once_1st_bool = false;
 			once_2nd_bool = false;
 			once_3rd_bool = false;

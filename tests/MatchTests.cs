@@ -286,8 +286,6 @@ public class MatchTests : Play
 		Assert.True(Vector3.Distance(cam.position, Host.FindAny("ply_cam_target").transform.position) < 0.01f);
 		Until(() => ply_cam_script.return_bool, 600);
 		Assert.False(Active("ply_effect") || Active("ply_effect2"));
-		// The 9 s timer raises the flag itself; cleared to see the return and the goal's own restart.
-		Goal_Script.once_ply_Cam = false;
 		Host.Frames(30);
 		Assert.True(ply_cam_script.return_bool);
 		Assert.True(Vector3.Distance(cam.position, Host.FindAny("ply_cam_target").transform.position) > 10);
@@ -343,7 +341,10 @@ public class MatchTests : Play
 		Prefs();
 		Load(3);
 		Nearest("Player_Calvo_0");
-		for (int i = 0; i < 6; i++) Switch();
+		Switch();
+		Switch();
+		Assert.True(switch_player.once_3rd_bool && !switch_player.once_0_bool);
+		for (int i = 0; i < 4; i++) Switch();
 		Assert.Equal(2, Count("check 0 == "));
 		Ball.position = new Vector3(0, 0, 0.2f);
 		Host.Frames(3);
@@ -365,6 +366,12 @@ public class MatchTests : Play
 		Host.Touch(680, 40);
 		Host.Frame();
 		Assert.True(sprint.sprint_bool);
+		Host.Frame();
+		Assert.False(sprint.sprint_bool);
+		Host.Touch(680, 40);
+		Host.Touch(100, 100);
+		Host.Frame();
+		Assert.True(sprint.sprint_bool);
 		Host.Touch(100, 100);
 		Host.Frame();
 		Assert.False(sprint.sprint_bool);
@@ -374,11 +381,12 @@ public class MatchTests : Play
 	public void TouchTestShowsTheTouch()
 	{
 		Load(6);
-		Assert.Contains("[error] ArgumentException", Out);
-		Assert.Contains(Host.Drawn, item => item.text == "False");
+		Assert.Contains(Host.Drawn, item => item.text == "True");
 		Host.Touch(350, 200);
 		Host.Frame();
 		Assert.Contains(Host.Drawn, item => item.text == "(350.0, 200.0)");
+		Host.Frames(2);
 		Assert.Contains(Host.Drawn, item => item.text == "False");
+		Assert.DoesNotContain("[error]", Out);
 	}
 }

@@ -202,6 +202,15 @@ public class MenuTests : Play
 		Next();
 		Tap(Right, Arrow, 6);
 		Assert.Equal(7, Badge());
+		// A career pick equal to the opponent: the friendly opponent still differs.
+		Back();
+		Career();
+		Click(Left, Arrow);
+		Assert.Equal(7, menu.ply_team_select);
+		Back();
+		Friendly();
+		Next();
+		Assert.NotEqual(menu.ply_team_select, Badge());
 	}
 
 	[Fact]
