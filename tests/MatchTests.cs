@@ -385,6 +385,9 @@ public class MatchTests : Play
 		Host.Touch(350, 200);
 		Host.Frame();
 		Assert.Contains(Host.Drawn, item => item.text == "(350.0, 200.0)");
+		Host.Touch(120, 80);
+		Host.Frame();
+		Assert.Contains(Host.Drawn, item => item.text == "(120.0, 80.0)");
 		Host.Frames(2);
 		Assert.Contains(Host.Drawn, item => item.text == "False");
 		Assert.DoesNotContain("[error]", Out);
