@@ -93,19 +93,15 @@ public class DB : MonoBehaviour
 		// leaves a partial update.
 		if (www.error == null && isValidConfig(www.text))
 		{
-			string dataString = string.Empty;
-			dataString = www.text;
-
-			string[] splitDataString = null;
 			// Fields past the fifth are ignored: "7,3,2,1,4,9" stores 7, 3, 2, 1 and 4, and the 9
 			// is never read.
-			splitDataString = dataString.Split(','); 
+			string[] splitDataString = www.text.Split(',');
 
-			PlayerPrefs.SetString("onLoad", splitDataString[onLoadPlace].ToString()); //Play on Launch
-			PlayerPrefs.SetString("onPause", splitDataString[onPausePlace].ToString()); //Play on Pause
-			PlayerPrefs.SetString("onGameOver", splitDataString[onGameOverPlace].ToString()); //Play on Game Over
-			PlayerPrefs.SetString("onLevelClear", splitDataString[onLevelClearPlace].ToString()); //Play on Level Clear
-			PlayerPrefs.SetString("onRewardVideo", splitDataString[onRewardVideoPlace].ToString()); //Play on Rewarded Video
+			PlayerPrefs.SetString("onLoad", splitDataString[onLoadPlace]); //Play on Launch
+			PlayerPrefs.SetString("onPause", splitDataString[onPausePlace]); //Play on Pause
+			PlayerPrefs.SetString("onGameOver", splitDataString[onGameOverPlace]); //Play on Game Over
+			PlayerPrefs.SetString("onLevelClear", splitDataString[onLevelClearPlace]); //Play on Level Clear
+			PlayerPrefs.SetString("onRewardVideo", splitDataString[onRewardVideoPlace]); //Play on Rewarded Video
 
 			Debug.Log ("Connection Successful!");
 			Debug.Log ("Received data = " + www.text);
